@@ -1,0 +1,91 @@
+internal unsafe partial class Module1
+{
+    internal static unsafe void CustomControlSite_Destruct(CCustomControlSite* p)
+    {
+        COleControlSite_Destruct((COleControlSite*)(p));
+    }
+
+    internal static unsafe void CustomOccManager_Destruct(CCustomOccManager* p)
+    {
+    }
+
+    internal static unsafe void OccManager_Destruct(COccManager* p)
+    {
+    }
+
+    internal static unsafe AFX_MSGMAP* BrowserApp_GetMessageMap(CBrowserApp* p)
+    {
+        AFX_MSGMAP* __retval = yi();
+        return __retval;
+    }
+
+    internal static unsafe void OleTemplateServer_Destruct(COleTemplateServer* p)
+    {
+        COleObjectFactory_Destruct((COleObjectFactory*)(p));
+    }
+
+    internal static unsafe void BrowserException_Destruct(CBrowserException* p)
+    {
+        CString_Destruct(
+            (ATL.bb*)(p));
+    }
+
+    internal static unsafe void BrowserApp_ShowMessage(CBrowserApp* p, ATL.bb* str)
+    {
+        CBrowserApp* pApp = *(CBrowserApp**)((byte*)(AfxGetModuleState()) + 4);
+        bool bTemporaryMainWnd = false;
+        if (*(int*)((byte*)(pApp) + 32) == 0 && *(int*)((byte*)(pApp) + 208) != 0)
+        {
+            bTemporaryMainWnd = true;
+            *(CWnd**)((byte*)(pApp) + 32) = CWnd_FromHandle(*(HWND__**)((byte*)(pApp) + 208));
+        }
+        AfxMessageBox(
+            CSimpleString_GetString(
+                (ATL.ba*)(str)),
+            0,
+            0);
+        if (bTemporaryMainWnd)
+        {
+            *((int*)((byte*)(pApp) + 32)) = 0;
+        }
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe CBrowserException* BrowserException_CopyConstruct(CBrowserException* p, CBrowserException* A_0)
+    {
+        CString_Construct(
+            (ATL.bb*)(p),
+            (ATL.bb*)(A_0));
+        return p;
+    }
+
+    internal static unsafe void AboutDlg_Destruct(CAboutDlg* p)
+    {
+        CDialog_Destruct(
+            (CDialog*)(p));
+    }
+
+    internal static unsafe void AboutDlg_DoDataExchange(CAboutDlg* p, CDataExchange* pDX)
+    {
+    }
+
+    internal static unsafe AFX_MSGMAP* AboutDlg_GetMessageMap(CAboutDlg* p)
+    {
+        AFX_MSGMAP* __retval = zd();
+        return __retval;
+    }
+
+    internal static unsafe void BrowserApp_OnAppExit(CBrowserApp* p)
+    {
+        if (*(byte*)((byte*)(p) + 236) != 0)
+        {
+            CWnd_ShowWindow(
+                AfxGetMainWnd(),
+                0);
+        }
+        else
+        {
+            CWinApp_OnAppExit((CWinApp*)(p));
+        }
+    }
+}
