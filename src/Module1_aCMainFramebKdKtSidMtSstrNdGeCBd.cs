@@ -36,7 +36,7 @@ internal unsafe partial class Module1
     internal static unsafe bool MainFrame_HasBrowser(CMainFrame* p)
     {
         int x;
-        if (agp(p) != null)
+        if (MainFrame_GetBrowserView(p) != null)
         {
             x = 1;
         }

@@ -2,6 +2,11 @@ internal unsafe partial class Module1
 {
     internal static unsafe void MainFrame_SetAddress(CMainFrame* p, ATL.bb* strUrl)
     {
+        CWnd_SetWindowText(
+            (CWnd*)(MainFrame_GetAddressCombo(
+                p)),
+            CSimpleString_GetString(
+                (ATL.ba*)(strUrl)));
         CString_Destruct(
             strUrl);
     }

@@ -11,7 +11,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void TrapFocusWnd_OnSetFocus(CTrapFocusWnd* p, CWnd* pOldWnd)
     {
-        if (*(int*)((byte*)(p) + 128) != 0 && *(int*)((byte*)(p) + 132) != 0)
+        if (*(void**)((byte*)(p) + 128) != null && *(void**)((byte*)(p) + 136) != null)
         {
             if ((GetKeyState(16) & 0x8000) != 0)
             {
@@ -21,7 +21,7 @@ internal unsafe partial class Module1
             else
             {
                 CWnd_SetFocus(
-                    *(CWnd**)((byte*)(p) + 132));
+                    *(CWnd**)((byte*)(p) + 136));
             }
         }
     }
@@ -277,7 +277,7 @@ internal unsafe partial class Module1
     [System.Security.SecuritySafeCritical]
     internal static unsafe string GcRoot_GetString(eq* p)
     {
-        System.IntPtr p2 = new System.IntPtr(*(int*)((byte*)(p) + 0));
+        System.IntPtr p2 = new System.IntPtr(*(void**)((byte*)(p) + 0));
         System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(p2);
         string __retval = ((string)(handle.Target));
         return __retval;
@@ -286,7 +286,7 @@ internal unsafe partial class Module1
     [System.Security.SecurityCritical, System.Diagnostics.DebuggerStepThrough]
     internal static unsafe eq* GcRoot_SetString(eq* p, string value)
     {
-        System.IntPtr p2 = new System.IntPtr(*(int*)((byte*)(p) + 0));
+        System.IntPtr p2 = new System.IntPtr(*(void**)((byte*)(p) + 0));
         System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(p2);
         handle.Target = (value);
         return p;
@@ -295,10 +295,10 @@ internal unsafe partial class Module1
     [System.Security.SecurityCritical, System.Diagnostics.DebuggerStepThrough]
     internal static unsafe void GcRoot_Destruct(eq* p)
     {
-        System.IntPtr p2 = new System.IntPtr(*(int*)((byte*)(p) + 0));
+        System.IntPtr p2 = new System.IntPtr(*(void**)((byte*)(p) + 0));
         System.Runtime.InteropServices.GCHandle value = System.Runtime.InteropServices.GCHandle.FromIntPtr(p2);
         value.Free();
-        *((int*)((byte*)(p) + 0)) = 0;
+        *((void**)((byte*)(p) + 0)) = null;
     }
 
     [System.Security.SecuritySafeCritical, System.Diagnostics.DebuggerStepThrough]
@@ -486,7 +486,7 @@ internal unsafe partial class Module1
                         }
                     }
                     *__pend = func;
-                    __pend = ((delegate*<void>*)(((delegate*<void>*)((byte*)(__pend) + 4))));
+                    __pend = ((delegate*<void>*)(((delegate*<void>*)((byte*)(__pend) + sizeof(void*)))));
                     __registered = func;
                     *__ponexitbegin_e = (delegate*<void>*)EncodePointer(
                         (void*)(__pstart));
