@@ -46,7 +46,7 @@ internal unsafe partial class Module1
             0);
         if (bTemporaryMainWnd)
         {
-            *((int*)((byte*)(pApp) + 32)) = 0;
+            *((CWnd**)((byte*)(pApp) + 32)) = null;
         }
     }
 
