@@ -67,7 +67,7 @@ internal unsafe partial class Module1
         if (_First != null)
         {
             void* _Ptr = _First;
-            uint _Bytes = (uint)(*(CWnd***)((byte*)(p) + 16) - _First) * 4;
+            uint _Bytes = (uint)(*(CWnd***)((byte*)(p) + 16) - _First) * (uint)sizeof(CWnd*);
             if (_Bytes >= 4096)
             {
                 AdjustAlignedPointer(&_Ptr, &_Bytes);

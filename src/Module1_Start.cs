@@ -52,7 +52,7 @@ internal unsafe partial class Module1
         *((CBrowserDoc**)((byte*)(pView) + 128)) = pDoc;
         BrowserView_PreCreateWindow(pView, &cs);
         CWnd_Create((CWnd*)(pTrapBefore), null, null, 0x50000000, null, (CWnd*)(pFrame), 0, null);
-        CWnd_Create((CWnd*)(pView), *(sbyte**)((byte*)(&cs) + 40), null, 0x50000000, null, (CWnd*)(pFrame), 0xE900, null);
+        CWnd_Create((CWnd*)(pView), *(sbyte**)((byte*)(&cs) + 64), null, 0x50000000, null, (CWnd*)(pFrame), 0xE900, null);
         CWnd_Create((CWnd*)(pTrapAfter), null, null, 0x50000000, null, (CWnd*)(pFrame), 0, null);
         *((CWnd**)((byte*)(pTrapBefore) + 128)) = pCombo;
         *((CWnd**)((byte*)(pTrapBefore) + 136)) = (CWnd*)(pView);

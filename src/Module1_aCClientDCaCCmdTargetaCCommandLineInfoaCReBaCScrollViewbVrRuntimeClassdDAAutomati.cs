@@ -107,7 +107,7 @@ internal unsafe partial class Module1
 
     internal static unsafe int BrowserView_PreCreateWindow(CBrowserView* p, tagCREATESTRUCTA* cs)
     {
-        *((sbyte**)((byte*)(cs) + 40)) = AfxRegisterWndClass(0, null, null, null);
+        *((sbyte**)((byte*)(cs) + 64)) = AfxRegisterWndClass(0, null, null, null);
         int __retval = CHtmlView_PreCreateWindow(
             (CHtmlView*)(p),
             cs);

@@ -22,11 +22,11 @@ internal unsafe partial class Module1
         uint _Bytes;
         void* _Ptr;
         CWnd** _Ret;
-        if (1073741823 < _Count)
+        if (536870911 < _Count)
         {
             zv();
         }
-        _Bytes = _Count * 4;
+        _Bytes = _Count * (uint)sizeof(CWnd*);
         if (_Bytes >= 4096)
         {
             _Ptr = AllocateAligned(

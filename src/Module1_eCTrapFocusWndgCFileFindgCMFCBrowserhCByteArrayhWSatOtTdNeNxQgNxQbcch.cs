@@ -479,7 +479,7 @@ internal unsafe partial class Module1
                         }
                         catch (System.OutOfMemoryException)
                         {
-                            System.IntPtr __block = System.Runtime.InteropServices.Marshal.ReAllocHGlobal(new System.IntPtr(__pstart), new System.IntPtr(*(int*)__pexit_list_size * 4 + 8));
+                            System.IntPtr __block = System.Runtime.InteropServices.Marshal.ReAllocHGlobal(new System.IntPtr(__pstart), new System.IntPtr(*(int*)__pexit_list_size * 4 + 16));
                             __pend = ((delegate*<void>*)((byte*)(__block.ToPointer()) + ((byte*)(__pend) - (byte*)(__pstart))));
                             __pstart = ((delegate*<void>*)(__block.ToPointer()));
                             *__pexit_list_size = *__pexit_list_size + 4;

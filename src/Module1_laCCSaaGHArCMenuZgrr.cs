@@ -3,18 +3,18 @@ internal unsafe partial class Module1
     internal static unsafe void* AllocateAligned(uint _Bytes)
     {
         void* _Ptr;
-        if (_Bytes + 35U <= _Bytes)
+        if (_Bytes + 39U <= _Bytes)
         {
             zv();
         }
-        _Ptr = @new(_Bytes + 35U);
+        _Ptr = @new(_Bytes + 39U);
         if (_Ptr == null)
         {
             _invalid_parameter_noinfo_noreturn();
         }
-        void* __retval = ((void*)(((uint)(
-            ((byte*)(_Ptr) + 35))) & ~(uint)31U));
-        *(void**)((byte*)(__retval) - 4) = _Ptr;
+        void* __retval = ((void*)(((nuint)(
+            ((byte*)(_Ptr) + 39))) & ~(nuint)31U));
+        *(void**)((byte*)(__retval) - 8) = _Ptr;
         return __retval;
     }
 
@@ -83,10 +83,10 @@ internal unsafe partial class Module1
 
     internal static unsafe void AdjustAlignedPointer(void** _Ptr, uint* _Bytes)
     {
-        *((int*)_Bytes) = *(int*)_Bytes + 35;
-        uint _Base = *(uint*)((byte*)(*_Ptr) - 4);
-        uint _Back_shift = (uint)(*_Ptr) - _Base;
-        if (_Back_shift < 4 || _Back_shift > 35)
+        *((int*)_Bytes) = *(int*)_Bytes + 39;
+        nuint _Base = *(nuint*)((byte*)(*_Ptr) - 8);
+        nuint _Back_shift = (nuint)(*_Ptr) - _Base;
+        if (_Back_shift < 8 || _Back_shift > 39)
         {
             _invalid_parameter_noinfo_noreturn();
         }

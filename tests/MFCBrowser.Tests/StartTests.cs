@@ -26,4 +26,17 @@ public unsafe class StartTests
         Assert.Contains("browser control released\nactive view of #1: none", shutdown);
         Assert.EndsWith("application object destroyed\n", shutdown);
     }
+
+    [Fact]
+    public void TheViewPutsItsWindowClassInTheCreateStructuresClassNameField()
+    {
+        CMainFrame* frame = Session.Start();
+        tagCREATESTRUCTA cs = default;
+        *(int*)((byte*)&cs + 40) = 7;
+
+        Module1.BrowserView_PreCreateWindow(Session.View(frame), &cs);
+
+        Assert.Equal("AfxWnd", new string(*(sbyte**)((byte*)&cs + 64)));
+        Assert.Equal(7, *(int*)((byte*)&cs + 40));
+    }
 }
