@@ -7,25 +7,25 @@ using System.Security;
 internal unsafe partial class Module1
 {
     [FixedAddressValueType]
-    internal static b.Progress initializedVtables;
+    internal static CrtImplementationDetails.Progress initializedVtables;
     
     [FixedAddressValueType]
     internal static int uninitialized;
     
     [FixedAddressValueType]
-    internal static b.Progress initializedNative;
+    internal static CrtImplementationDetails.Progress initializedNative;
     
     [FixedAddressValueType]
     internal static int initialized;
     
     [FixedAddressValueType]
-    internal static b.Progress initializedPerProcess;
+    internal static CrtImplementationDetails.Progress initializedPerProcess;
     
     [FixedAddressValueType]
     internal static bool isDefaultDomain;
     
     [FixedAddressValueType]
-    internal static b.Progress initializedPerAppDomain;
+    internal static CrtImplementationDetails.Progress initializedPerAppDomain;
     
     [FixedAddressValueType]
     internal static delegate*<void>* __onexitend_app_domain;
@@ -103,19 +103,19 @@ internal unsafe partial class Module1
     internal static extern CDialogBar* CDialogBar_Construct(CDialogBar* p0);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_Mid(ATL.bb* p0, ATL.bb* p1, int p2);
+    internal static extern ATL.CStringT* CString_Mid(ATL.CStringT* p0, ATL.CStringT* p1, int p2);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_Left(ATL.bb* p0, ATL.bb* p1, int p2);
+    internal static extern ATL.CStringT* CString_Left(ATL.CStringT* p0, ATL.CStringT* p1, int p2);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int CString_ReverseFind(ATL.bb* p0, sbyte p1);
+    internal static extern int CString_ReverseFind(ATL.CStringT* p0, sbyte p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int CString_Find(ATL.bb* p0, sbyte p1, int p2);
+    internal static extern int CString_Find(ATL.CStringT* p0, sbyte p1, int p2);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int CString_Compare(ATL.bb* p0, sbyte* p1);
+    internal static extern int CString_Compare(ATL.CStringT* p0, sbyte* p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern int CDialog_Create(CDialog* p0, sbyte* p1, CWnd* p2);
@@ -163,7 +163,7 @@ internal unsafe partial class Module1
     internal static extern AFX_MODULE_STATE* AfxGetModuleState();
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* TI_hemta_programforetag(ATL.bb* p0);
+    internal static extern ATL.CStringT* TI_hemta_programforetag(ATL.CStringT* p0);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void CWinApp_SetRegistryKey(CWinApp* p0, sbyte* p1);
@@ -235,16 +235,16 @@ internal unsafe partial class Module1
     internal static extern void LS_sett_program_id(ushort p0);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_Construct(ATL.bb* p0, ATL.IAtlStringMgr* p1);
+    internal static extern ATL.CStringT* CString_Construct(ATL.CStringT* p0, ATL.IAtlStringMgr* p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.IAtlStringMgr* CString_GetStringManager(ATL.bb* p0);
+    internal static extern ATL.IAtlStringMgr* CString_GetStringManager(ATL.CStringT* p0);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void CSimpleString_Concatenate(ATL.ba* p0, sbyte* p1, int p2, sbyte* p3, int p4);
+    internal static extern void CSimpleString_Concatenate(ATL.CSimpleStringT* p0, sbyte* p1, int p2, sbyte* p3, int p4);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern sbyte* CSimpleString_GetString(ATL.ba* p0);
+    internal static extern sbyte* CSimpleString_GetString(ATL.CSimpleStringT* p0);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern int CFileFind_FindFile(CFileFind* p0, sbyte* p1, uint p2);
@@ -257,10 +257,10 @@ internal unsafe partial class Module1
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool CSimpleString_IsEmpty(ATL.ba* p0);
+    internal static extern bool CSimpleString_IsEmpty(ATL.CSimpleStringT* p0);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void CSimpleString_ReleaseBuffer(ATL.ba* p0, int p1);
+    internal static extern void CSimpleString_ReleaseBuffer(ATL.CSimpleStringT* p0, int p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern uint GetModuleFileNameA(HINSTANCE__* p0, sbyte* p1, uint p2);
@@ -290,13 +290,13 @@ internal unsafe partial class Module1
     internal static extern COleTemplateServer* COleTemplateServer_Construct(COleTemplateServer* p0);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int CString_LoadString(ATL.bb* p0, uint p1);
+    internal static extern int CString_LoadString(ATL.CStringT* p0, uint p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern int StringToNumber(sbyte* p0);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_Construct(ATL.bb* p0, sbyte* p1);
+    internal static extern ATL.CStringT* CString_Construct(ATL.CStringT* p0, sbyte* p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void CWinApp_Destruct(CWinApp* p0);
@@ -329,25 +329,25 @@ internal unsafe partial class Module1
     internal static extern COleControlSite* COleControlSite_Construct(COleControlSite* p0, COleControlContainer* p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_Construct(ATL.bb* p0, ATL.bb* p1);
+    internal static extern ATL.CStringT* CString_Construct(ATL.CStringT* p0, ATL.CStringT* p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern sbyte* CSimpleString_GetBuffer(ATL.ba* p0, int p1);
+    internal static extern sbyte* CSimpleString_GetBuffer(ATL.CSimpleStringT* p0, int p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int CSimpleString_GetLength(ATL.ba* p0);
+    internal static extern int CSimpleString_GetLength(ATL.CSimpleStringT* p0);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void* memcpy(void* p0, void* p1, uint p2);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_Assign(ATL.bb* p0, ATL.bb* p1);
+    internal static extern ATL.CStringT* CString_Assign(ATL.CStringT* p0, ATL.CStringT* p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_Construct(ATL.bb* p0);
+    internal static extern ATL.CStringT* CString_Construct(ATL.CStringT* p0);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void CString_Destruct(ATL.bb* p0);
+    internal static extern void CString_Destruct(ATL.CStringT* p0);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void CException_Delete(CException* p0);
@@ -374,7 +374,7 @@ internal unsafe partial class Module1
     internal static extern CRuntimeClass* CDocument_GetThisClass();
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_Right(ATL.bb* p0, ATL.bb* p1, int p2);
+    internal static extern ATL.CStringT* CString_Right(ATL.CStringT* p0, ATL.CStringT* p1, int p2);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern int CWnd_accHitTest(CWnd* p0, int p1, int p2, tagVARIANT* p3);
@@ -455,10 +455,10 @@ internal unsafe partial class Module1
     internal static extern void CHtmlView_OnBeforeNavigate2(CHtmlView* p0, sbyte* p1, uint p2, sbyte* p3, CByteArray* p4, sbyte* p5, int* p6);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int CString_CompareNoCase(ATL.bb* p0, sbyte* p1);
+    internal static extern int CString_CompareNoCase(ATL.CStringT* p0, sbyte* p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_Assign(ATL.bb* p0, sbyte* p1);
+    internal static extern ATL.CStringT* CString_Assign(ATL.CStringT* p0, sbyte* p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void CHtmlView_Navigate(CHtmlView* p0, sbyte* p1, uint p2, sbyte* p3, sbyte* p4, void* p5, uint p6);
@@ -533,13 +533,13 @@ internal unsafe partial class Module1
     internal static extern CRuntimeClass* CHtmlView_GetThisClass();
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_Construct(ATL.bb* p0, char* p1);
+    internal static extern ATL.CStringT* CString_Construct(ATL.CStringT* p0, char* p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern int memcmp(void* p0, void* p1, uint p2);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_Append(ATL.bb* p0, sbyte* p1);
+    internal static extern ATL.CStringT* CString_Append(ATL.CStringT* p0, sbyte* p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern int WideCharToMultiByte(uint p0, uint p1, char* p2, int p3, sbyte* p4, int p5, sbyte* p6, int* p7);
@@ -569,7 +569,7 @@ internal unsafe partial class Module1
     internal static extern short GetKeyState(int p0);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CWinApp_GetProfileString(CWinApp* p0, ATL.bb* p1, sbyte* p2, sbyte* p3, sbyte* p4);
+    internal static extern ATL.CStringT* CWinApp_GetProfileString(CWinApp* p0, ATL.CStringT* p1, sbyte* p2, sbyte* p3, sbyte* p4);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern uint CCmdTarget_ExternalQueryInterface(CCmdTarget* p0, void* p1, void** p2);
@@ -617,7 +617,7 @@ internal unsafe partial class Module1
     internal static extern int CompareStringA(uint p0, uint p1, sbyte* p2, int p3, sbyte* p4, int p5);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_Construct(ATL.bb* p0, sbyte p1, int p2);
+    internal static extern ATL.CStringT* CString_Construct(ATL.CStringT* p0, sbyte p1, int p2);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void ProcessText(sbyte* p0);
@@ -671,13 +671,13 @@ internal unsafe partial class Module1
     internal static extern void CFrameWnd_OnSetFocus(CFrameWnd* p0, CWnd* p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void CComboBox_GetLBText(CComboBox* p0, int p1, ATL.bb* p2);
+    internal static extern void CComboBox_GetLBText(CComboBox* p0, int p1, ATL.CStringT* p2);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern int CFrameWnd_PreTranslateMessage(CFrameWnd* p0, tagMSG* p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_Append(ATL.bb* p0, sbyte p1);
+    internal static extern ATL.CStringT* CString_Append(ATL.CStringT* p0, sbyte p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern HWND__* GetFocus();
@@ -692,7 +692,7 @@ internal unsafe partial class Module1
     internal static extern HWND__* GetActiveWindow();
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void CWnd_GetWindowText(CWnd* p0, ATL.bb* p1);
+    internal static extern void CWnd_GetWindowText(CWnd* p0, ATL.CStringT* p1);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void CWnd_SetWindowText(CWnd* p0, sbyte* p1);
@@ -866,16 +866,16 @@ internal unsafe partial class Module1
     internal static extern int FM_windowproc(CWnd* p0, uint p1, uint p2, int p3);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_MakeUpper(ATL.bb* p0);
+    internal static extern ATL.CStringT* CString_MakeUpper(ATL.CStringT* p0);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern ATL.bb* CString_MakeLower(ATL.bb* p0);
+    internal static extern ATL.CStringT* CString_MakeLower(ATL.CStringT* p0);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int CString_Delete(ATL.bb* p0, int p1, int p2);
+    internal static extern int CString_Delete(ATL.CStringT* p0, int p1, int p2);
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.ThisCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern sbyte CSimpleString_GetAt(ATL.ba* p0, int p1);
+    internal static extern sbyte CSimpleString_GetAt(ATL.CSimpleStringT* p0, int p1);
 
     [MethodImpl(MethodImplOptions.PreserveSig|MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern ATL.CAtlComModule* CAtlComModule_Construct(ATL.CAtlComModule* p0);

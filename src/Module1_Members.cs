@@ -7,7 +7,7 @@ internal unsafe partial class Module1
         return __retval;
     }
 
-    internal static unsafe void aea(CHtmlView* p, sbyte* lpszURL)
+    internal static unsafe void HtmlView_NavigateOrBlank(CHtmlView* p, sbyte* lpszURL)
     {
         fixed (byte* home = "about:blank"u8)
         {
@@ -22,13 +22,13 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static unsafe void adh(CBrowserView* p, CWnd* pOldWnd)
+    internal static unsafe void BrowserView_OnSetFocus(CBrowserView* p, CWnd* pOldWnd)
     {
         CWnd_SetFocus(
             (CWnd*)(p));
     }
 
-    internal static unsafe int adg(CBrowserView* p)
+    internal static unsafe int BrowserView_QueryState(CBrowserView* p)
     {
         int __retval = CHtmlView_GetBusy(
             (CHtmlView*)(p)) == 0 ? 1 : 0;
@@ -55,13 +55,13 @@ internal unsafe partial class Module1
         return __retval;
     }
 
-    internal static unsafe void aht(std.ds* p)
+    internal static unsafe void WndVector_Tidy(std.WndVectorAlloc* p)
     {
-        ahs(
-            (std.dr*)(p));
+        WndVectorValue_Tidy(
+            (std.WndVectorValue*)(p));
     }
 
-    internal static unsafe void ahs(std.dr* p)
+    internal static unsafe void WndVectorValue_Tidy(std.WndVectorValue* p)
     {
         CWnd** _First = *(CWnd***)p;
         if (_First != null)
@@ -79,7 +79,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void zv()
+    internal static void ThrowVectorTooLong()
     {
         throw new System.InvalidOperationException("vector too long");
     }

@@ -19,13 +19,13 @@ internal unsafe partial class Module1
     internal const uint ID_FOCUS_ADDRESSBAR = 32771;
     internal const uint IDD_ABOUTBOX = 100;
 
-    internal static AFX_MSGMAP* messageMap_yi;
-    internal static AFX_MSGMAP* messageMap_zd;
-    internal static AFX_MSGMAP* messageMap_xm;
-    internal static AFX_MSGMAP* messageMap_aag;
-    internal static AFX_MSGMAP* messageMap_abx;
-    internal static AFX_MSGMAP* messageMap_agd;
-    internal static AFX_MSGMAP* messageMap_ajc;
+    internal static AFX_MSGMAP* messageMap_BrowserApp;
+    internal static AFX_MSGMAP* messageMap_AboutDlg;
+    internal static AFX_MSGMAP* messageMap_AddressDlgBar;
+    internal static AFX_MSGMAP* messageMap_BrowserDoc;
+    internal static AFX_MSGMAP* messageMap_BrowserView;
+    internal static AFX_MSGMAP* messageMap_MainFrame;
+    internal static AFX_MSGMAP* messageMap_TrapFocusWnd;
 
     [DllImport("", EntryPoint = "", CallingConvention = CallingConvention.StdCall, SetLastError = true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern AFX_MSGMAP* CWinApp_GetThisMessageMap();
@@ -66,80 +66,80 @@ internal unsafe partial class Module1
         pEntry->pfn = pfn;
     }
 
-    internal static unsafe AFX_MSGMAP* yi()
+    internal static unsafe AFX_MSGMAP* BrowserApp_GetThisMessageMap()
     {
-        if (messageMap_yi == null)
+        if (messageMap_BrowserApp == null)
         {
-            messageMap_yi = MessageMap_Construct(&CWinApp_GetThisMessageMap, 2);
-            MessageMap_SetEntry(messageMap_yi, 0, WM_COMMAND, ID_APP_ABOUT, AfxSig.AfxSig_vv, (delegate*<CBrowserApp*, void>)&BrowserApp_OnAppAbout);
-            MessageMap_SetEntry(messageMap_yi, 1, WM_COMMAND, ID_APP_EXIT, AfxSig.AfxSig_vv, (delegate*<CBrowserApp*, void>)&BrowserApp_OnAppExit);
+            messageMap_BrowserApp = MessageMap_Construct(&CWinApp_GetThisMessageMap, 2);
+            MessageMap_SetEntry(messageMap_BrowserApp, 0, WM_COMMAND, ID_APP_ABOUT, AfxSig.AfxSig_vv, (delegate*<CBrowserApp*, void>)&BrowserApp_OnAppAbout);
+            MessageMap_SetEntry(messageMap_BrowserApp, 1, WM_COMMAND, ID_APP_EXIT, AfxSig.AfxSig_vv, (delegate*<CBrowserApp*, void>)&BrowserApp_OnAppExit);
         }
-        return messageMap_yi;
+        return messageMap_BrowserApp;
     }
 
-    internal static unsafe AFX_MSGMAP* zd()
+    internal static unsafe AFX_MSGMAP* AboutDlg_GetThisMessageMap()
     {
-        if (messageMap_zd == null)
+        if (messageMap_AboutDlg == null)
         {
-            messageMap_zd = MessageMap_Construct(&CDialog_GetThisMessageMap, 0);
+            messageMap_AboutDlg = MessageMap_Construct(&CDialog_GetThisMessageMap, 0);
         }
-        return messageMap_zd;
+        return messageMap_AboutDlg;
     }
 
-    internal static unsafe AFX_MSGMAP* xm()
+    internal static unsafe AFX_MSGMAP* AddressDlgBar_GetThisMessageMap()
     {
-        if (messageMap_xm == null)
+        if (messageMap_AddressDlgBar == null)
         {
-            messageMap_xm = MessageMap_Construct(&CDialogBar_GetThisMessageMap, 1);
-            MessageMap_SetEntry(messageMap_xm, 0, WM_MOVE, 0, AfxSig.AfxSig_vii, (delegate*<CAddressDlgBar*, int, int, void>)&AddressDlgBar_OnMove);
+            messageMap_AddressDlgBar = MessageMap_Construct(&CDialogBar_GetThisMessageMap, 1);
+            MessageMap_SetEntry(messageMap_AddressDlgBar, 0, WM_MOVE, 0, AfxSig.AfxSig_vii, (delegate*<CAddressDlgBar*, int, int, void>)&AddressDlgBar_OnMove);
         }
-        return messageMap_xm;
+        return messageMap_AddressDlgBar;
     }
 
-    internal static unsafe AFX_MSGMAP* aag()
+    internal static unsafe AFX_MSGMAP* BrowserDoc_GetThisMessageMap()
     {
-        if (messageMap_aag == null)
+        if (messageMap_BrowserDoc == null)
         {
-            messageMap_aag = MessageMap_Construct(&CDocument_GetThisMessageMap, 0);
+            messageMap_BrowserDoc = MessageMap_Construct(&CDocument_GetThisMessageMap, 0);
         }
-        return messageMap_aag;
+        return messageMap_BrowserDoc;
     }
 
-    internal static unsafe AFX_MSGMAP* abx()
+    internal static unsafe AFX_MSGMAP* BrowserView_GetThisMessageMap()
     {
-        if (messageMap_abx == null)
+        if (messageMap_BrowserView == null)
         {
-            messageMap_abx = MessageMap_Construct(&CHtmlView_GetThisMessageMap, 5);
-            MessageMap_SetEntry(messageMap_abx, 0, WM_COMMAND, ID_FILE_PRINT, AfxSig.AfxSig_vv, (delegate*<CBrowserView*, void>)&BrowserView_OnFilePrint);
-            MessageMap_SetEntry(messageMap_abx, 1, WM_COMMAND, ID_FILE_PRINT_DIRECT, AfxSig.AfxSig_vv, (delegate*<CBrowserView*, void>)&BrowserView_PrintDirect);
-            MessageMap_SetEntry(messageMap_abx, 2, WM_COMMAND, ID_FILE_PRINT_PREVIEW, AfxSig.AfxSig_vv, (delegate*<CBrowserView*, void>)&BrowserView_OnFilePrintPreview);
-            MessageMap_SetEntry(messageMap_abx, 3, WM_COMMAND, ID_FILE_PAGE_SETUP, AfxSig.AfxSig_vv, (delegate*<CBrowserView*, void>)&BrowserView_OnFilePageSetup);
-            MessageMap_SetEntry(messageMap_abx, 4, WM_DESTROY, 0, AfxSig.AfxSig_vv, (delegate*<CBrowserView*, void>)&BrowserView_OnDestroy);
+            messageMap_BrowserView = MessageMap_Construct(&CHtmlView_GetThisMessageMap, 5);
+            MessageMap_SetEntry(messageMap_BrowserView, 0, WM_COMMAND, ID_FILE_PRINT, AfxSig.AfxSig_vv, (delegate*<CBrowserView*, void>)&BrowserView_OnFilePrint);
+            MessageMap_SetEntry(messageMap_BrowserView, 1, WM_COMMAND, ID_FILE_PRINT_DIRECT, AfxSig.AfxSig_vv, (delegate*<CBrowserView*, void>)&BrowserView_PrintDirect);
+            MessageMap_SetEntry(messageMap_BrowserView, 2, WM_COMMAND, ID_FILE_PRINT_PREVIEW, AfxSig.AfxSig_vv, (delegate*<CBrowserView*, void>)&BrowserView_OnFilePrintPreview);
+            MessageMap_SetEntry(messageMap_BrowserView, 3, WM_COMMAND, ID_FILE_PAGE_SETUP, AfxSig.AfxSig_vv, (delegate*<CBrowserView*, void>)&BrowserView_OnFilePageSetup);
+            MessageMap_SetEntry(messageMap_BrowserView, 4, WM_DESTROY, 0, AfxSig.AfxSig_vv, (delegate*<CBrowserView*, void>)&BrowserView_OnDestroy);
         }
-        return messageMap_abx;
+        return messageMap_BrowserView;
     }
 
-    internal static unsafe AFX_MSGMAP* agd()
+    internal static unsafe AFX_MSGMAP* MainFrame_GetThisMessageMap()
     {
-        if (messageMap_agd == null)
+        if (messageMap_MainFrame == null)
         {
-            messageMap_agd = MessageMap_Construct(&CFrameWnd_GetThisMessageMap, 4);
-            MessageMap_SetEntry(messageMap_agd, 0, WM_SETFOCUS, 0, AfxSig.AfxSig_vW, (delegate*<CMainFrame*, CWnd*, void>)&MainFrame_OnSetFocus);
-            MessageMap_SetEntry(messageMap_agd, 1, WM_CLOSE, 0, AfxSig.AfxSig_vv, (delegate*<CMainFrame*, void>)&MainFrame_OnClose);
-            MessageMap_SetEntry(messageMap_agd, 2, WM_COMMAND, ID_FOCUS_ADDRESSBAR, AfxSig.AfxSig_vv, (delegate*<CMainFrame*, void>)&MainFrame_FocusAddressBar);
-            MessageMap_SetEntry(messageMap_agd, 3, WM_QUERYENDSESSION, 0, AfxSig.AfxSig_iv, (delegate*<CMainFrame*, int>)&MainFrame_QueryBrowserState);
+            messageMap_MainFrame = MessageMap_Construct(&CFrameWnd_GetThisMessageMap, 4);
+            MessageMap_SetEntry(messageMap_MainFrame, 0, WM_SETFOCUS, 0, AfxSig.AfxSig_vW, (delegate*<CMainFrame*, CWnd*, void>)&MainFrame_OnSetFocus);
+            MessageMap_SetEntry(messageMap_MainFrame, 1, WM_CLOSE, 0, AfxSig.AfxSig_vv, (delegate*<CMainFrame*, void>)&MainFrame_OnClose);
+            MessageMap_SetEntry(messageMap_MainFrame, 2, WM_COMMAND, ID_FOCUS_ADDRESSBAR, AfxSig.AfxSig_vv, (delegate*<CMainFrame*, void>)&MainFrame_FocusAddressBar);
+            MessageMap_SetEntry(messageMap_MainFrame, 3, WM_QUERYENDSESSION, 0, AfxSig.AfxSig_iv, (delegate*<CMainFrame*, int>)&MainFrame_QueryBrowserState);
         }
-        return messageMap_agd;
+        return messageMap_MainFrame;
     }
 
-    internal static unsafe AFX_MSGMAP* ajc()
+    internal static unsafe AFX_MSGMAP* TrapFocusWnd_GetThisMessageMap()
     {
-        if (messageMap_ajc == null)
+        if (messageMap_TrapFocusWnd == null)
         {
-            messageMap_ajc = MessageMap_Construct(&CWnd_GetThisMessageMap, 1);
-            MessageMap_SetEntry(messageMap_ajc, 0, WM_SETFOCUS, 0, AfxSig.AfxSig_vW, (delegate*<CTrapFocusWnd*, CWnd*, void>)&TrapFocusWnd_OnSetFocus);
+            messageMap_TrapFocusWnd = MessageMap_Construct(&CWnd_GetThisMessageMap, 1);
+            MessageMap_SetEntry(messageMap_TrapFocusWnd, 0, WM_SETFOCUS, 0, AfxSig.AfxSig_vW, (delegate*<CTrapFocusWnd*, CWnd*, void>)&TrapFocusWnd_OnSetFocus);
         }
-        return messageMap_ajc;
+        return messageMap_TrapFocusWnd;
     }
 
     internal static unsafe void BrowserApp_OnAppAbout(CBrowserApp* p)

@@ -1,32 +1,32 @@
 internal unsafe partial class Module1
 {
     // The C++/CLI runtime's start-up state.
-    internal static bool wh;
-    internal static bool wj;
-    internal static int wk;
-    internal static bool wn;
-    internal static bool wq;
+    internal static bool startupFlag;
+    internal static bool perProcessInitialized;
+    internal static int domainCount;
+    internal static bool nativeInitializedHere;
+    internal static bool nativeInitialized;
     internal static __scrt_native_startup_state __scrt_current_native_startup_state;
     internal static uint __scrt_native_dllmain_reason = uint.MaxValue;
 
     // The process exit list: begin, end (both encoded) and its size.
-    internal static delegate*<void>* xa;
-    internal static delegate*<void>* xe;
-    internal static uint xb;
+    internal static delegate*<void>* __onexitbegin_m;
+    internal static delegate*<void>* __onexitend_m;
+    internal static uint __exit_list_size;
 
     // The native and the per-process initializer tables: this module's objects are made by Main, so both are empty.
     internal static delegate*<void>[] __xc = new delegate*<void>[0];
     internal static delegate*<void>[] __xc_mp = new delegate*<void>[0];
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool ajn()
+    internal static bool HasPerProcess()
     {
         bool __retval = __xc_mp.Length != 0;
         return __retval;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static bool ajo()
+    internal static bool HasNative()
     {
         bool __retval = __xc.Length != 0;
         return __retval;
@@ -41,48 +41,48 @@ internal unsafe partial class Module1
     }
 
     [System.Security.SecurityCritical]
-    internal static unsafe void akf(b.LanguageSupport* p)
+    internal static unsafe void LanguageSupport_InitializeSteps(CrtImplementationDetails.LanguageSupport* p)
     {
         isDefaultDomain = System.AppDomain.CurrentDomain.IsDefaultAppDomain();
-        initializedVtables = b.Progress.Started;
-        initializedVtables = b.Progress.Finished;
+        initializedVtables = CrtImplementationDetails.Progress.Started;
+        initializedVtables = CrtImplementationDetails.Progress.Finished;
         if (isDefaultDomain)
         {
             _initatexit_m();
             InitializeDefaultAppDomain(p);
         }
-        initializedNative = b.Progress.Started;
-        if (ajo() && !wq && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)
+        initializedNative = CrtImplementationDetails.Progress.Started;
+        if (HasNative() && !nativeInitialized && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)
         {
             __scrt_current_native_startup_state = __scrt_native_startup_state.initializing;
             Initterm(__xc);
             __scrt_current_native_startup_state = __scrt_native_startup_state.initialized;
-            wn = true;
+            nativeInitializedHere = true;
         }
-        wq = true;
-        initializedNative = b.Progress.Finished;
-        initializedPerProcess = b.Progress.Started;
-        if (ajn() && !wj)
+        nativeInitialized = true;
+        initializedNative = CrtImplementationDetails.Progress.Finished;
+        initializedPerProcess = CrtImplementationDetails.Progress.Started;
+        if (HasPerProcess() && !perProcessInitialized)
         {
             Initterm(__xc_mp);
         }
-        wj = true;
-        initializedPerProcess = b.Progress.Finished;
-        initializedPerAppDomain = b.Progress.Started;
+        perProcessInitialized = true;
+        initializedPerProcess = CrtImplementationDetails.Progress.Finished;
+        initializedPerAppDomain = CrtImplementationDetails.Progress.Started;
         _initatexit_app_domain();
-        initializedPerAppDomain = b.Progress.Finished;
+        initializedPerAppDomain = CrtImplementationDetails.Progress.Finished;
         initialized = 1;
         InitializeUninitializer(p);
     }
 
     [System.Security.SecurityCritical]
-    internal static unsafe void ajr()
+    internal static unsafe void DefaultDomain_Initialize()
     {
         DoNothing(null);
     }
 
     [System.Security.SecurityCritical]
-    internal static unsafe void aki()
+    internal static unsafe void DefaultDomain_Uninitialize()
     {
         if (isDefaultDomain)
         {
@@ -91,13 +91,13 @@ internal unsafe partial class Module1
     }
 
     [System.Security.SecurityCritical]
-    internal static unsafe void aku(object value)
+    internal static unsafe void SetLockHandle(object value)
     {
         lockHandle = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(value)).ToPointer();
     }
 
     [System.Security.SecurityCritical]
-    internal static object akv()
+    internal static object GetLockObject()
     {
         System.ValueType handle = GetLockHandle();
         object __retval = handle != null ? ((System.Runtime.InteropServices.GCHandle)(handle)).Target : null;
@@ -105,7 +105,7 @@ internal unsafe partial class Module1
     }
 
     [System.Security.SecurityCritical]
-    internal static unsafe void akw()
+    internal static unsafe void FreeLockHandle()
     {
         ((System.Runtime.InteropServices.GCHandle)(GetLockHandle())).Free();
         lockHandle = null;
@@ -114,15 +114,15 @@ internal unsafe partial class Module1
     [System.Security.SecurityCritical]
     internal static unsafe int _atexit_m(delegate*<void> func)
     {
-        fixed (uint* __pexit_list_size = &xb)
-        fixed (delegate*<void>** __ponexitend_e = &xe, __ponexitbegin_e = &xa)
+        fixed (uint* __pexit_list_size = &__exit_list_size)
+        fixed (delegate*<void>** __ponexitend_e = &__onexitend_m, __ponexitbegin_e = &__onexitbegin_m)
         {
             int __retval = _atexit_helper(func, __pexit_list_size, __ponexitend_e, __ponexitbegin_e);
             return __retval;
         }
     }
 
-    internal static unsafe void aiy()
+    internal static unsafe void DestroyTheApp()
     {
         CWinApp_Destruct(
             (CWinApp*)(theApp));
@@ -131,10 +131,10 @@ internal unsafe partial class Module1
     [System.Security.SecurityCritical]
     internal static unsafe void _exit_callback()
     {
-        ExitList_Run(xa, xe);
-        xa = null;
-        xe = null;
-        xb = 0;
+        ExitList_Run(__onexitbegin_m, __onexitend_m);
+        __onexitbegin_m = null;
+        __onexitend_m = null;
+        __exit_list_size = 0;
     }
 
     [System.Security.SecurityCritical]

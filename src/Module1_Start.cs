@@ -16,7 +16,7 @@ internal unsafe partial class Module1
     [ModuleInitializer]
     internal static unsafe void ModuleInitialize()
     {
-        b.LanguageSupport languageSupport;
+        CrtImplementationDetails.LanguageSupport languageSupport;
         LanguageSupport_Construct(&languageSupport);
         LanguageSupport_Initialize(&languageSupport);
         LanguageSupport_Destruct(&languageSupport);

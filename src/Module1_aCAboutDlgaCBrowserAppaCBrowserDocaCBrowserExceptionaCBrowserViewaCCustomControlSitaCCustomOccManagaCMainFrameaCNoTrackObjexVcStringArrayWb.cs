@@ -15,7 +15,7 @@ internal unsafe partial class Module1
 
     internal static unsafe AFX_MSGMAP* BrowserApp_GetMessageMap(CBrowserApp* p)
     {
-        AFX_MSGMAP* __retval = yi();
+        AFX_MSGMAP* __retval = BrowserApp_GetThisMessageMap();
         return __retval;
     }
 
@@ -27,10 +27,10 @@ internal unsafe partial class Module1
     internal static unsafe void BrowserException_Destruct(CBrowserException* p)
     {
         CString_Destruct(
-            (ATL.bb*)(p));
+            (ATL.CStringT*)(p));
     }
 
-    internal static unsafe void BrowserApp_ShowMessage(CBrowserApp* p, ATL.bb* str)
+    internal static unsafe void BrowserApp_ShowMessage(CBrowserApp* p, ATL.CStringT* str)
     {
         CBrowserApp* pApp = *(CBrowserApp**)((byte*)(AfxGetModuleState()) + 4);
         bool bTemporaryMainWnd = false;
@@ -41,7 +41,7 @@ internal unsafe partial class Module1
         }
         AfxMessageBox(
             CSimpleString_GetString(
-                (ATL.ba*)(str)),
+                (ATL.CSimpleStringT*)(str)),
             0,
             0);
         if (bTemporaryMainWnd)
@@ -54,8 +54,8 @@ internal unsafe partial class Module1
     internal static unsafe CBrowserException* BrowserException_CopyConstruct(CBrowserException* p, CBrowserException* A_0)
     {
         CString_Construct(
-            (ATL.bb*)(p),
-            (ATL.bb*)(A_0));
+            (ATL.CStringT*)(p),
+            (ATL.CStringT*)(A_0));
         return p;
     }
 
@@ -71,7 +71,7 @@ internal unsafe partial class Module1
 
     internal static unsafe AFX_MSGMAP* AboutDlg_GetMessageMap(CAboutDlg* p)
     {
-        AFX_MSGMAP* __retval = zd();
+        AFX_MSGMAP* __retval = AboutDlg_GetThisMessageMap();
         return __retval;
     }
 

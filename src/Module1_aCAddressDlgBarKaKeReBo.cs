@@ -11,7 +11,7 @@ internal unsafe partial class Module1
 
     internal static unsafe AFX_MSGMAP* AddressDlgBar_GetMessageMap(CAddressDlgBar* p)
     {
-        AFX_MSGMAP* __retval = xm();
+        AFX_MSGMAP* __retval = AddressDlgBar_GetThisMessageMap();
         return __retval;
     }
 

@@ -8,7 +8,7 @@ internal unsafe partial class Module1
 
     internal static unsafe AFX_MSGMAP* BrowserDoc_GetMessageMap(CBrowserDoc* p)
     {
-        AFX_MSGMAP* __retval = aag();
+        AFX_MSGMAP* __retval = BrowserDoc_GetThisMessageMap();
         return __retval;
     }
 
@@ -101,7 +101,7 @@ internal unsafe partial class Module1
 
     internal static unsafe AFX_MSGMAP* BrowserView_GetMessageMap(CBrowserView* p)
     {
-        AFX_MSGMAP* __retval = abx();
+        AFX_MSGMAP* __retval = BrowserView_GetThisMessageMap();
         return __retval;
     }
 
@@ -121,7 +121,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void BrowserView_OnInitialUpdate(CBrowserView* p)
     {
-        aea(
+        HtmlView_NavigateOrBlank(
             (CHtmlView*)(p),
             null);
     }

@@ -4,7 +4,7 @@ internal unsafe partial class Module1
 {
     internal static unsafe AFX_MSGMAP* MainFrame_GetMessageMap(CMainFrame* p)
     {
-        AFX_MSGMAP* __retval = agd();
+        AFX_MSGMAP* __retval = MainFrame_GetThisMessageMap();
         return __retval;
     }
 
@@ -20,10 +20,10 @@ internal unsafe partial class Module1
             (CWnd*)(p));
     }
 
-    internal static unsafe void WndVector_Destruct(dq* p)
+    internal static unsafe void WndVector_Destruct(WndVector* p)
     {
-        aht(
-            (std.ds*)(p));
+        WndVector_Tidy(
+            (std.WndVectorAlloc*)(p));
     }
 
     internal static unsafe void MyButton_Destruct(CMainFrame.CMyButton* p)

@@ -1,12 +1,12 @@
 internal unsafe partial class Module1
 {
-    internal static unsafe void MainFrame_SetAddress(CMainFrame* p, ATL.bb* strUrl)
+    internal static unsafe void MainFrame_SetAddress(CMainFrame* p, ATL.CStringT* strUrl)
     {
         CWnd_SetWindowText(
             (CWnd*)(MainFrame_GetAddressCombo(
                 p)),
             CSimpleString_GetString(
-                (ATL.ba*)(strUrl)));
+                (ATL.CSimpleStringT*)(strUrl)));
         CString_Destruct(
             strUrl);
     }
@@ -21,7 +21,7 @@ internal unsafe partial class Module1
             if (MainFrame_GetBrowserView(
                 p) != null)
             {
-                adh(
+                BrowserView_OnSetFocus(
                     MainFrame_GetBrowserView(
                     p),
                     pFocusWnd);
@@ -36,7 +36,7 @@ internal unsafe partial class Module1
             (CFrameWnd*)(p));
         if (MainFrame_GetBrowserView(p) != null)
         {
-            __retval = adg(
+            __retval = BrowserView_QueryState(
                 MainFrame_GetBrowserView(
                 p));
         }

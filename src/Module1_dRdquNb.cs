@@ -1,30 +1,30 @@
 internal unsafe partial class Module1
 {
-    internal static unsafe void WndVectorValue_Destruct(std.dr* p)
+    internal static unsafe void WndVectorValue_Destruct(std.WndVectorValue* p)
     {
-        ahs(
+        WndVectorValue_Tidy(
             p);
     }
 
-    internal static unsafe std.dt* VectorIterator_Construct(std.dt* p, CWnd** _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.WndVectorIterator* VectorIterator_Construct(std.WndVectorIterator* p, CWnd** _Parg, std._Container_base0* _Pvector)
     {
         *((CWnd***)p) = _Parg;
-        std.dt* __retval = p;
+        std.WndVectorIterator* __retval = p;
         return __retval;
     }
 
-    internal static unsafe void WndVector_Orphan(std.ds* p, CWnd** _First, CWnd** _Last)
+    internal static unsafe void WndVector_Orphan(std.WndVectorAlloc* p, CWnd** _First, CWnd** _Last)
     {
     }
 
-    internal static unsafe CWnd** WndAllocator_Allocate(std.du* p, uint _Count)
+    internal static unsafe CWnd** WndAllocator_Allocate(std.WndAllocator* p, uint _Count)
     {
         uint _Bytes;
         void* _Ptr;
         CWnd** _Ret;
         if (536870911 < _Count)
         {
-            zv();
+            ThrowVectorTooLong();
         }
         _Bytes = _Count * (uint)sizeof(CWnd*);
         if (_Bytes >= 4096)
@@ -45,7 +45,7 @@ internal unsafe partial class Module1
         return _Ret;
     }
 
-    internal static unsafe CWnd** UninitializedMove(CWnd** _First, CWnd** _Last, CWnd** _Dest, std.du* _Al)
+    internal static unsafe CWnd** UninitializedMove(CWnd** _First, CWnd** _Last, CWnd** _Dest, std.WndAllocator* _Al)
     {
         CWnd** _Next = _First;
         CWnd** _Dest_next = _Last;

@@ -5,7 +5,7 @@ internal unsafe partial class Module1
 {
     internal static unsafe AFX_MSGMAP* TrapFocusWnd_GetMessageMap(CTrapFocusWnd* p)
     {
-        AFX_MSGMAP* __retval = ajc();
+        AFX_MSGMAP* __retval = TrapFocusWnd_GetThisMessageMap();
         return __retval;
     }
 
@@ -44,22 +44,22 @@ internal unsafe partial class Module1
 
     internal static void ThrowNestedModuleLoadException(System.Exception innerException, System.Exception nestedException)
     {
-        throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+        throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
     }
 
     internal static void ThrowModuleLoadException(string errorMessage)
     {
-        throw new b.ModuleLoadException(errorMessage);
+        throw new CrtImplementationDetails.ModuleLoadException(errorMessage);
     }
 
     internal static void ThrowModuleLoadException(string errorMessage, System.Exception innerException)
     {
-        throw new b.ModuleLoadException(errorMessage, innerException);
+        throw new CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
     }
 
     internal static void RegisterModuleUninitializer(System.EventHandler handler)
     {
-        b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
 
     [System.Security.SecuritySafeCritical]
@@ -94,7 +94,7 @@ internal unsafe partial class Module1
     internal static bool IsInitializationNeeded()
     {
         int x;
-        if (ajn() && !wj || ajo() && !wq && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)
+        if (HasPerProcess() && !perProcessInitialized || HasNative() && !nativeInitialized && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)
         {
             x = 1;
         }
@@ -109,7 +109,7 @@ internal unsafe partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool GetStartupFlag()
     {
-        bool __retval = wh;
+        bool __retval = startupFlag;
         return __retval;
     }
 
@@ -130,35 +130,35 @@ internal unsafe partial class Module1
 
     internal static void ResetInitializedPerAppDomain()
     {
-        initializedPerAppDomain = ((b.Progress)(0));
+        initializedPerAppDomain = ((CrtImplementationDetails.Progress)(0));
     }
 
     internal static void ResetInitializedPerProcess()
     {
-        initializedPerProcess = ((b.Progress)(0));
+        initializedPerProcess = ((CrtImplementationDetails.Progress)(0));
     }
 
     internal static void ResetInitializedVtables()
     {
-        initializedVtables = ((b.Progress)(0));
+        initializedVtables = ((CrtImplementationDetails.Progress)(0));
     }
 
     internal static void ResetInitializedNative()
     {
-        initializedNative = ((b.Progress)(0));
+        initializedNative = ((CrtImplementationDetails.Progress)(0));
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe void InitializeDefaultAppDomain(b.LanguageSupport* p)
+    internal static unsafe void InitializeDefaultAppDomain(CrtImplementationDetails.LanguageSupport* p)
     {
-        GcRoot_SetString((eq*)(p), "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        ajr();
+        GcRoot_SetString((GcRoot*)(p), "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        DefaultDomain_Initialize();
     }
 
     [System.Security.SecurityCritical, System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void InitializeUninitializer(b.LanguageSupport* p)
+    internal static unsafe void InitializeUninitializer(CrtImplementationDetails.LanguageSupport* p)
     {
-        GcRoot_SetString((eq*)(p), "The C++ module failed to load during registration for the unload events.\n");
+        GcRoot_SetString((GcRoot*)(p), "The C++ module failed to load during registration for the unload events.\n");
         RegisterModuleUninitializer(new System.EventHandler(DomainUnload));
     }
 
@@ -172,14 +172,14 @@ internal unsafe partial class Module1
     internal static unsafe int UninitializeDefaultDomain(void* cookie)
     {
         _exit_callback();
-        wj = false;
-        if (wn)
+        perProcessInitialized = false;
+        if (nativeInitializedHere)
         {
             _cexit();
             __scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
-            wn = false;
+            nativeInitializedHere = false;
         }
-        wq = false;
+        nativeInitialized = false;
         return 0;
     }
 
@@ -188,25 +188,25 @@ internal unsafe partial class Module1
     {
         if (initialized != 0 && System.Threading.Interlocked.Exchange(ref uninitialized, 1) == 0)
         {
-            bool isLastOne = System.Threading.Interlocked.Decrement(ref wk) == 0;
+            bool isLastOne = System.Threading.Interlocked.Decrement(ref domainCount) == 0;
             RunAppExitCallbacks();
             if (isLastOne)
             {
-                aki();
+                DefaultDomain_Uninitialize();
             }
         }
     }
 
     [System.Security.SecurityCritical, System.Diagnostics.DebuggerStepThrough, System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void Cleanup(b.LanguageSupport* p, System.Exception innerException)
+    internal static unsafe void Cleanup(CrtImplementationDetails.LanguageSupport* p, System.Exception innerException)
     {
         try
         {
-            bool isLastOne = (((byte)(System.Threading.Interlocked.Decrement(ref wk) == 0 ? 1 : 0))) != 0;
+            bool isLastOne = (((byte)(System.Threading.Interlocked.Decrement(ref domainCount) == 0 ? 1 : 0))) != 0;
             RunAppExitCallbacks();
             if (isLastOne)
             {
-                aki();
+                DefaultDomain_Uninitialize();
             }
         }
         catch (System.Exception ex)
@@ -220,39 +220,39 @@ internal unsafe partial class Module1
     }
 
     [System.Security.SecurityCritical]
-    internal static unsafe b.LanguageSupport* LanguageSupport_Construct(b.LanguageSupport* p)
+    internal static unsafe CrtImplementationDetails.LanguageSupport* LanguageSupport_Construct(CrtImplementationDetails.LanguageSupport* p)
     {
         GcRoot_Construct(
-            (eq*)(p));
-        b.LanguageSupport* __retval = p;
+            (GcRoot*)(p));
+        CrtImplementationDetails.LanguageSupport* __retval = p;
         return __retval;
     }
 
     [System.Security.SecurityCritical]
-    internal static unsafe void LanguageSupport_Destruct(b.LanguageSupport* p)
+    internal static unsafe void LanguageSupport_Destruct(CrtImplementationDetails.LanguageSupport* p)
     {
         GcRoot_Destruct(
-            (eq*)(p));
+            (GcRoot*)(p));
     }
 
     [System.Security.SecurityCritical, System.Diagnostics.DebuggerStepThrough, System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void LanguageSupport_Initialize(b.LanguageSupport* p)
+    internal static unsafe void LanguageSupport_Initialize(CrtImplementationDetails.LanguageSupport* p)
     {
         bool isSafeToDecrement = false;
         System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            GcRoot_SetString((eq*)(p), "The C++ module failed to load.\n");
+            GcRoot_SetString((GcRoot*)(p), "The C++ module failed to load.\n");
             System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
             }
             finally
             {
-                System.Threading.Interlocked.Increment(ref wk);
+                System.Threading.Interlocked.Increment(ref domainCount);
                 isSafeToDecrement = true;
             }
-            akf(p);
+            LanguageSupport_InitializeSteps(p);
         }
         catch (System.Exception ex)
         {
@@ -261,7 +261,7 @@ internal unsafe partial class Module1
                 Cleanup(p, ex);
             }
             ThrowModuleLoadException(GcRoot_GetString(
-            (eq*)(p)), ex);
+            (GcRoot*)(p)), ex);
         }
         catch
         {
@@ -270,12 +270,12 @@ internal unsafe partial class Module1
                 Cleanup(p, null);
             }
             ThrowModuleLoadException(GcRoot_GetString(
-            (eq*)(p)), (System.Exception)null);
+            (GcRoot*)(p)), (System.Exception)null);
         }
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe string GcRoot_GetString(eq* p)
+    internal static unsafe string GcRoot_GetString(GcRoot* p)
     {
         System.IntPtr p2 = new System.IntPtr(*(void**)((byte*)(p) + 0));
         System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(p2);
@@ -284,7 +284,7 @@ internal unsafe partial class Module1
     }
 
     [System.Security.SecurityCritical, System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe eq* GcRoot_SetString(eq* p, string value)
+    internal static unsafe GcRoot* GcRoot_SetString(GcRoot* p, string value)
     {
         System.IntPtr p2 = new System.IntPtr(*(void**)((byte*)(p) + 0));
         System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(p2);
@@ -293,7 +293,7 @@ internal unsafe partial class Module1
     }
 
     [System.Security.SecurityCritical, System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe void GcRoot_Destruct(eq* p)
+    internal static unsafe void GcRoot_Destruct(GcRoot* p)
     {
         System.IntPtr p2 = new System.IntPtr(*(void**)((byte*)(p) + 0));
         System.Runtime.InteropServices.GCHandle value = System.Runtime.InteropServices.GCHandle.FromIntPtr(p2);
@@ -302,11 +302,11 @@ internal unsafe partial class Module1
     }
 
     [System.Security.SecuritySafeCritical, System.Diagnostics.DebuggerStepThrough]
-    internal static unsafe eq* GcRoot_Construct(eq* p)
+    internal static unsafe GcRoot* GcRoot_Construct(GcRoot* p)
     {
         System.IntPtr p2 = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
         *((void**)((byte*)(p) + 0)) = p2.ToPointer();
-        eq* __retval = p;
+        GcRoot* __retval = p;
         return __retval;
     }
 
@@ -327,7 +327,7 @@ internal unsafe partial class Module1
     internal static unsafe void SetLockObject(object value)
     {
         lockHandle = null;
-        aku(value);
+        SetLockHandle(value);
     }
 
     [System.Security.SecurityCritical, System.Diagnostics.DebuggerStepThrough]
@@ -335,7 +335,7 @@ internal unsafe partial class Module1
     internal static bool IsLockInitialized()
     {
         int x;
-        if (akv() == null)
+        if (GetLockObject() == null)
         {
             x = 0;
         }
@@ -364,7 +364,7 @@ internal unsafe partial class Module1
         lockRefCount = lockRefCount - 1;
         if (lockRefCount == 0)
         {
-            akw();
+            FreeLockHandle();
         }
     }
 
@@ -372,14 +372,14 @@ internal unsafe partial class Module1
     internal static void EnterLock()
     {
         System.Threading.Monitor.Enter(
-            akv());
+            GetLockObject());
     }
 
     [System.Security.SecurityCritical, System.Diagnostics.DebuggerStepThrough]
     internal static void ExitLock()
     {
         System.Threading.Monitor.Exit(
-            akv());
+            GetLockObject());
     }
 
     [System.Diagnostics.DebuggerStepThrough, System.Security.SecurityCritical]
@@ -518,10 +518,10 @@ internal unsafe partial class Module1
         if (InitializeLock())
         {
             System.IntPtr temp1 = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
-            xa = ((delegate*<void>*)(EncodePointer(
+            __onexitbegin_m = ((delegate*<void>*)(EncodePointer(
                 (void*)(temp1.ToPointer()))));
-            xe = xa;
-            xb = 32;
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32;
             _Ret = 1;
         }
         return _Ret;
@@ -544,7 +544,7 @@ internal unsafe partial class Module1
     [System.Diagnostics.DebuggerStepThrough]
     internal static System.ModuleHandle GetThisModuleHandle()
     {
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     [System.Security.SecurityCritical, System.Diagnostics.DebuggerStepThrough]

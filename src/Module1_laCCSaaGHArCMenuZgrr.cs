@@ -5,7 +5,7 @@ internal unsafe partial class Module1
         void* _Ptr;
         if (_Bytes + 39U <= _Bytes)
         {
-            zv();
+            ThrowVectorTooLong();
         }
         _Ptr = @new(_Bytes + 39U);
         if (_Ptr == null)

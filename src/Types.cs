@@ -10,8 +10,8 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct CBrowserException { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct CCustomOccManager { }
 [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct CImpIDispatch { }
-[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct eq { }
-[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct dq { }
+[StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcRoot { }
+[StructLayout(LayoutKind.Sequential, Size = 24)] internal struct WndVector { }
 
 [StructLayout(LayoutKind.Sequential, Size = 1592)]
 internal struct CMainFrame
@@ -32,7 +32,7 @@ internal enum __scrt_native_startup_state
     initialized,
 }
 
-namespace b
+namespace CrtImplementationDetails
 {
     internal enum Progress
     {
@@ -94,7 +94,7 @@ namespace b
     }
 }
 
-namespace d
+namespace CppImplementationDetails
 {
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct __clr_placement_new_t { }
 }
@@ -102,8 +102,8 @@ namespace d
 namespace std
 {
     [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct _Container_base0 { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct dr { }
-    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct ds { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct dt { }
-    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct du { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct WndVectorValue { }
+    [StructLayout(LayoutKind.Sequential, Size = 24)] internal struct WndVectorAlloc { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct WndVectorIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 1)] internal struct WndAllocator { }
 }

@@ -26,17 +26,17 @@ public static unsafe class Crt
 
     public static string Text(sbyte* p) => p == null ? "" : new string(p);
 
-    public static ATL.bb* CString_Construct(ATL.bb* p0, sbyte* p1)
+    public static ATL.CStringT* CString_Construct(ATL.CStringT* p0, sbyte* p1)
     {
         *(sbyte**)p0 = Copy(Text(p1));
         return p0;
     }
 
-    public static void CString_Destruct(ATL.bb* p0)
+    public static void CString_Destruct(ATL.CStringT* p0)
     {
         delete(*(sbyte**)p0);
         *(sbyte**)p0 = null;
     }
 
-    public static sbyte* CSimpleString_GetString(ATL.ba* p0) => *(sbyte**)p0;
+    public static sbyte* CSimpleString_GetString(ATL.CSimpleStringT* p0) => *(sbyte**)p0;
 }

@@ -94,8 +94,8 @@ public struct CDocument
 
 namespace ATL
 {
-    [StructLayout(LayoutKind.Sequential, Size = 8)] public struct ba { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] public struct bb { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] public struct CSimpleStringT { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] public struct CStringT { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] public struct IAtlStringMgr { }
     [StructLayout(LayoutKind.Sequential, Size = 64)] public struct CAtlComModule { }
     [StructLayout(LayoutKind.Sequential, Size = 8)] public struct CComBSTR { }

@@ -8,7 +8,7 @@ public unsafe class AddressBarTests
         CMainFrame* frame = Session.Start();
         CWnd* bar = (CWnd*)((byte*)frame + 1432);
         nint combo = Session.Handle(Module1.MainFrame_GetAddressCombo(frame));
-        ATL.bb* url = (ATL.bb*)Module1.@new((uint)sizeof(ATL.bb));
+        ATL.CStringT* url = (ATL.CStringT*)Module1.@new((uint)sizeof(ATL.CStringT));
         fixed (byte* text = "http://example.com/\0"u8)
             Module1.CString_Construct(url, (sbyte*)text);
 

@@ -8,7 +8,7 @@ public unsafe class MessageTests
         CMainFrame* frame = Session.Start();
         *(CWnd**)((byte*)Module1.theApp + 32) = null;
         *(nint*)((byte*)Module1.theApp + 208) = Session.Handle(frame);
-        ATL.bb* text = (ATL.bb*)Module1.@new((uint)sizeof(ATL.bb));
+        ATL.CStringT* text = (ATL.CStringT*)Module1.@new((uint)sizeof(ATL.CStringT));
         fixed (byte* hello = "Hello\0"u8)
             Module1.CString_Construct(text, (sbyte*)hello);
 
