@@ -83,7 +83,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void AdjustAlignedPointer(void** _Ptr, uint* _Bytes)
     {
-        *((int*)_Bytes) = *(int*)_Bytes + 39;
+        *_Bytes = *_Bytes + 39;
         nuint _Base = *(nuint*)((byte*)(*_Ptr) - 8);
         nuint _Back_shift = (nuint)(*_Ptr) - _Base;
         if (_Back_shift < 8 || _Back_shift > 39)

@@ -51,11 +51,11 @@ internal unsafe partial class Module1
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe CBrowserException* BrowserException_CopyConstruct(CBrowserException* p, CBrowserException* A_0)
+    internal static unsafe CBrowserException* BrowserException_CopyConstruct(CBrowserException* p, CBrowserException* other)
     {
         CString_Construct(
             (ATL.CStringT*)(p),
-            (ATL.CStringT*)(A_0));
+            (ATL.CStringT*)(other));
         return p;
     }
 

@@ -10,12 +10,11 @@ internal unsafe partial class Module1
 
     internal static unsafe void BrowserView_OnCommandStateChange(CBrowserView* p, int nCommand, int bEnable)
     {
-        int command = nCommand;
-        if (command == 1)
+        if (nCommand == 1)
         {
             *((int*)((byte*)(p) + 348)) = bEnable;
         }
-        else if (command == 2)
+        else if (nCommand == 2)
         {
             *((int*)((byte*)(p) + 352)) = bEnable;
         }
@@ -27,7 +26,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void BrowserView_OnNewWindow2(CBrowserView* p, IDispatch** ppDisp, int* Cancel)
     {
-        *((int*)Cancel) = 1;
+        *Cancel = 1;
     }
 
     internal static unsafe void BrowserView_OnDestroy(CBrowserView* p)
@@ -88,7 +87,7 @@ internal unsafe partial class Module1
 
     internal static unsafe int FormView_get_accChildCount(CFormView* p, int* pcountChildren)
     {
-        *((int*)pcountChildren) = CWnd_GetAccessibleChildCount(
+        *pcountChildren = CWnd_GetAccessibleChildCount(
             (CWnd*)(p));
         int __retval = 0;
         return __retval;

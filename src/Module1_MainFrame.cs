@@ -35,16 +35,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool MainFrame_HasBrowser(CMainFrame* p)
     {
-        int x;
-        if (MainFrame_GetBrowserView(p) != null)
-        {
-            x = 1;
-        }
-        else
-        {
-            x = 0;
-        }
-        bool __retval = x != 0;
+        bool __retval = MainFrame_GetBrowserView(p) != null;
         return __retval;
     }
 
@@ -57,8 +48,7 @@ internal unsafe partial class Module1
 
     internal static unsafe CComboBox* MainFrame_GetAddressCombo(CMainFrame* p)
     {
-        CComboBox* pCombo;
-        CComboBox* __retval = pCombo = ((CComboBox*)(CWnd_GetDlgItem(
+        CComboBox* __retval = ((CComboBox*)(CWnd_GetDlgItem(
             (CWnd*)(((byte*)(p) + 1432)),
             1003)));
         return __retval;

@@ -68,12 +68,12 @@ internal unsafe partial class Module1
         return __retval;
     }
 
-    internal static unsafe void delete(void* A_0, void* A_1, CppImplementationDetails.__clr_placement_new_t A_2)
+    internal static unsafe void delete(void* pObject, void* pPlace, CppImplementationDetails.__clr_placement_new_t placement)
     {
     }
 
     internal static unsafe void RegisterAtExit()
     {
-        _atexit_m((delegate*<void>)(&DestroyTheApp));
+        _atexit_m(&DestroyTheApp);
     }
 }

@@ -93,16 +93,7 @@ internal unsafe partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsInitializationNeeded()
     {
-        int x;
-        if (HasPerProcess() && !perProcessInitialized || HasNative() && !nativeInitialized && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized)
-        {
-            x = 1;
-        }
-        else
-        {
-            x = 0;
-        }
-        bool __retval = ((byte)(x)) != 0;
+        bool __retval = HasPerProcess() && !perProcessInitialized || HasNative() && !nativeInitialized && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized;
         return __retval;
     }
 
@@ -130,22 +121,22 @@ internal unsafe partial class Module1
 
     internal static void ResetInitializedPerAppDomain()
     {
-        initializedPerAppDomain = ((CrtImplementationDetails.Progress)(0));
+        initializedPerAppDomain = CrtImplementationDetails.Progress.NotInitialized;
     }
 
     internal static void ResetInitializedPerProcess()
     {
-        initializedPerProcess = ((CrtImplementationDetails.Progress)(0));
+        initializedPerProcess = CrtImplementationDetails.Progress.NotInitialized;
     }
 
     internal static void ResetInitializedVtables()
     {
-        initializedVtables = ((CrtImplementationDetails.Progress)(0));
+        initializedVtables = CrtImplementationDetails.Progress.NotInitialized;
     }
 
     internal static void ResetInitializedNative()
     {
-        initializedNative = ((CrtImplementationDetails.Progress)(0));
+        initializedNative = CrtImplementationDetails.Progress.NotInitialized;
     }
 
     [System.Security.SecuritySafeCritical]
@@ -184,7 +175,7 @@ internal unsafe partial class Module1
     }
 
     [System.Security.SecurityCritical, System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success), System.Runtime.ConstrainedExecution.PrePrepareMethod]
-    internal static void DomainUnload(object A_0, System.EventArgs A_1)
+    internal static void DomainUnload(object source, System.EventArgs arguments)
     {
         if (initialized != 0 && System.Threading.Interlocked.Exchange(ref uninitialized, 1) == 0)
         {
@@ -202,7 +193,7 @@ internal unsafe partial class Module1
     {
         try
         {
-            bool isLastOne = (((byte)(System.Threading.Interlocked.Decrement(ref domainCount) == 0 ? 1 : 0))) != 0;
+            bool isLastOne = System.Threading.Interlocked.Decrement(ref domainCount) == 0;
             RunAppExitCallbacks();
             if (isLastOne)
             {
@@ -277,8 +268,8 @@ internal unsafe partial class Module1
     [System.Security.SecuritySafeCritical]
     internal static unsafe string GcRoot_GetString(GcRoot* p)
     {
-        System.IntPtr p2 = new System.IntPtr(*(void**)((byte*)(p) + 0));
-        System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(p2);
+        System.IntPtr pHandle = new System.IntPtr(*(void**)((byte*)(p) + 0));
+        System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(pHandle);
         string __retval = ((string)(handle.Target));
         return __retval;
     }
@@ -286,8 +277,8 @@ internal unsafe partial class Module1
     [System.Security.SecurityCritical, System.Diagnostics.DebuggerStepThrough]
     internal static unsafe GcRoot* GcRoot_SetString(GcRoot* p, string value)
     {
-        System.IntPtr p2 = new System.IntPtr(*(void**)((byte*)(p) + 0));
-        System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(p2);
+        System.IntPtr pHandle = new System.IntPtr(*(void**)((byte*)(p) + 0));
+        System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(pHandle);
         handle.Target = (value);
         return p;
     }
@@ -295,8 +286,8 @@ internal unsafe partial class Module1
     [System.Security.SecurityCritical, System.Diagnostics.DebuggerStepThrough]
     internal static unsafe void GcRoot_Destruct(GcRoot* p)
     {
-        System.IntPtr p2 = new System.IntPtr(*(void**)((byte*)(p) + 0));
-        System.Runtime.InteropServices.GCHandle value = System.Runtime.InteropServices.GCHandle.FromIntPtr(p2);
+        System.IntPtr pHandle = new System.IntPtr(*(void**)((byte*)(p) + 0));
+        System.Runtime.InteropServices.GCHandle value = System.Runtime.InteropServices.GCHandle.FromIntPtr(pHandle);
         value.Free();
         *((void**)((byte*)(p) + 0)) = null;
     }
@@ -304,8 +295,8 @@ internal unsafe partial class Module1
     [System.Security.SecuritySafeCritical, System.Diagnostics.DebuggerStepThrough]
     internal static unsafe GcRoot* GcRoot_Construct(GcRoot* p)
     {
-        System.IntPtr p2 = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
-        *((void**)((byte*)(p) + 0)) = p2.ToPointer();
+        System.IntPtr pHandle = System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(null));
+        *((void**)((byte*)(p) + 0)) = pHandle.ToPointer();
         GcRoot* __retval = p;
         return __retval;
     }
@@ -334,16 +325,7 @@ internal unsafe partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsLockInitialized()
     {
-        int x;
-        if (GetLockObject() == null)
-        {
-            x = 0;
-        }
-        else
-        {
-            x = 1;
-        }
-        bool __retval = ((byte)(x)) != 0;
+        bool __retval = GetLockObject() != null;
         return __retval;
     }
 
@@ -486,7 +468,7 @@ internal unsafe partial class Module1
                         }
                     }
                     *__pend = func;
-                    __pend = ((delegate*<void>*)(((delegate*<void>*)((byte*)(__pend) + sizeof(void*)))));
+                    __pend = ((delegate*<void>*)((byte*)(__pend) + sizeof(void*)));
                     __registered = func;
                     *__ponexitbegin_e = (delegate*<void>*)EncodePointer(
                         (void*)(__pstart));
